@@ -19,6 +19,9 @@ using CrossCutting.Common;
 public partial class View_Page_VM_VMRequestCategory : System.Web.UI.Page
 {
     protected System.Web.UI.WebControls.Panel AdminDetailPanel;
+    protected RadGrid RequistVMGrid;
+    private VMRequestController controller = new VMRequestController();
+    private System.Data.DataTable collection;
     protected System.Web.Profile.DefaultProfile Profile { get { return (System.Web.Profile.DefaultProfile)Context.Profile; } }
     protected System.Web.HttpApplication ApplicationInstance { get { return Context.ApplicationInstance; } }
     protected void Page_Load(object sender, EventArgs e)
